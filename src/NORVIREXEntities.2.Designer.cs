@@ -28,7 +28,6 @@ namespace DBModel
                 return _rmtCodeRemitKindName;
             }
         }
-        private ObjectSet<rmtCodeRemitKindName> _rmtCodeRemitKindName;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -44,7 +43,6 @@ namespace DBModel
                 return _rmtCodeRemitKindName_Log;
             }
         }
-        private ObjectSet<rmtCodeRemitKindName_Log> _rmtCodeRemitKindName_Log;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -60,7 +58,6 @@ namespace DBModel
                 return _rmtCodeRMFColName;
             }
         }
-        private ObjectSet<rmtCodeRMFColName> _rmtCodeRMFColName;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -76,7 +73,6 @@ namespace DBModel
                 return _rmtMediaFileDtl;
             }
         }
-        private ObjectSet<rmtMediaFileDtl> _rmtMediaFileDtl;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -92,7 +88,6 @@ namespace DBModel
                 return _rmtMediaFileDtl_Log;
             }
         }
-        private ObjectSet<rmtMediaFileDtl_Log> _rmtMediaFileDtl_Log;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -108,7 +103,6 @@ namespace DBModel
                 return _rmtMediaFileMain;
             }
         }
-        private ObjectSet<rmtMediaFileMain> _rmtMediaFileMain;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -124,7 +118,6 @@ namespace DBModel
                 return _RptDtl08;
             }
         }
-        private ObjectSet<RptDtl08> _RptDtl08;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -140,7 +133,6 @@ namespace DBModel
                 return _RptGroupWordNum;
             }
         }
-        private ObjectSet<RptGroupWordNum> _RptGroupWordNum;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -156,7 +148,6 @@ namespace DBModel
                 return _seaBaseFieldData;
             }
         }
-        private ObjectSet<seaBaseFieldData> _seaBaseFieldData;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -172,7 +163,6 @@ namespace DBModel
                 return _seaRuleData;
             }
         }
-        private ObjectSet<seaRuleData> _seaRuleData;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -188,7 +178,6 @@ namespace DBModel
                 return _seaRuleMain;
             }
         }
-        private ObjectSet<seaRuleMain> _seaRuleMain;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -204,7 +193,6 @@ namespace DBModel
                 return _seaUseFieldData;
             }
         }
-        private ObjectSet<seaUseFieldData> _seaUseFieldData;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -220,7 +208,6 @@ namespace DBModel
                 return _seaWhereFieldData;
             }
         }
-        private ObjectSet<seaWhereFieldData> _seaWhereFieldData;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -236,7 +223,6 @@ namespace DBModel
                 return _seaWhereFieldData_Log;
             }
         }
-        private ObjectSet<seaWhereFieldData_Log> _seaWhereFieldData_Log;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -252,7 +238,6 @@ namespace DBModel
                 return _sysBaseUser;
             }
         }
-        private ObjectSet<sysBaseUser> _sysBaseUser;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -268,7 +253,6 @@ namespace DBModel
                 return _sysBaseUser_Log;
             }
         }
-        private ObjectSet<sysBaseUser_Log> _sysBaseUser_Log;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -284,7 +268,6 @@ namespace DBModel
                 return _sysErrMsgDtl;
             }
         }
-        private ObjectSet<sysErrMsgDtl> _sysErrMsgDtl;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -300,7 +283,6 @@ namespace DBModel
                 return _sysErrMsgMain;
             }
         }
-        private ObjectSet<sysErrMsgMain> _sysErrMsgMain;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -316,7 +298,6 @@ namespace DBModel
                 return _sysGroupData;
             }
         }
-        private ObjectSet<sysGroupData> _sysGroupData;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -332,7 +313,6 @@ namespace DBModel
                 return _sysGroupName;
             }
         }
-        private ObjectSet<sysGroupName> _sysGroupName;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -348,7 +328,6 @@ namespace DBModel
                 return _sysMenuBase;
             }
         }
-        private ObjectSet<sysMenuBase> _sysMenuBase;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -364,7 +343,6 @@ namespace DBModel
                 return _sysRegisterKind;
             }
         }
-        private ObjectSet<sysRegisterKind> _sysRegisterKind;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -380,7 +358,6 @@ namespace DBModel
                 return _sysUserPower;
             }
         }
-        private ObjectSet<sysUserPower> _sysUserPower;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -396,7 +373,6 @@ namespace DBModel
                 return _sysUserRegister;
             }
         }
-        private ObjectSet<sysUserRegister> _sysUserRegister;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -412,7 +388,6 @@ namespace DBModel
                 return _tsbCity;
             }
         }
-        private ObjectSet<tsbCity> _tsbCity;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -428,7 +403,6 @@ namespace DBModel
                 return _tsbCityArea;
             }
         }
-        private ObjectSet<tsbCityArea> _tsbCityArea;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -444,7 +418,6 @@ namespace DBModel
                 return _tsbDecide;
             }
         }
-        private ObjectSet<tsbDecide> _tsbDecide;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -460,7 +433,6 @@ namespace DBModel
                 return _tsbDecideDtl;
             }
         }
-        private ObjectSet<tsbDecideDtl> _tsbDecideDtl;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -476,7 +448,6 @@ namespace DBModel
                 return _tsbMemo;
             }
         }
-        private ObjectSet<tsbMemo> _tsbMemo;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -492,7 +463,6 @@ namespace DBModel
                 return _tsbMemo_tsbYear_tsbMemoNo_Inc;
             }
         }
-        private ObjectSet<tsbMemo_tsbYear_tsbMemoNo_Inc> _tsbMemo_tsbYear_tsbMemoNo_Inc;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -508,7 +478,6 @@ namespace DBModel
                 return _tsbPay;
             }
         }
-        private ObjectSet<tsbPay> _tsbPay;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -524,7 +493,6 @@ namespace DBModel
                 return _tsbPayDtl;
             }
         }
-        private ObjectSet<tsbPayDtl> _tsbPayDtl;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -540,7 +508,6 @@ namespace DBModel
                 return _tsbPayeeGroupData;
             }
         }
-        private ObjectSet<tsbPayeeGroupData> _tsbPayeeGroupData;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -556,7 +523,6 @@ namespace DBModel
                 return _tsbPayeeGroupName;
             }
         }
-        private ObjectSet<tsbPayeeGroupName> _tsbPayeeGroupName;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -572,7 +538,6 @@ namespace DBModel
                 return _tsbPayeeProperty;
             }
         }
-        private ObjectSet<tsbPayeeProperty> _tsbPayeeProperty;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -588,7 +553,6 @@ namespace DBModel
                 return _tsbPayeeRole;
             }
         }
-        private ObjectSet<tsbPayeeRole> _tsbPayeeRole;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -604,7 +568,6 @@ namespace DBModel
                 return _tsbPrePayDtl;
             }
         }
-        private ObjectSet<tsbPrePayDtl> _tsbPrePayDtl;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -620,7 +583,6 @@ namespace DBModel
                 return _tsbTransfer;
             }
         }
-        private ObjectSet<tsbTransfer> _tsbTransfer;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -636,7 +598,6 @@ namespace DBModel
                 return _tsbUnfinishCause;
             }
         }
-        private ObjectSet<tsbUnfinishCause> _tsbUnfinishCause;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -652,7 +613,6 @@ namespace DBModel
                 return _wdrActListDtl;
             }
         }
-        private ObjectSet<wdrActListDtl> _wdrActListDtl;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -668,7 +628,6 @@ namespace DBModel
                 return _wdrActListDtlItem;
             }
         }
-        private ObjectSet<wdrActListDtlItem> _wdrActListDtlItem;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -684,7 +643,6 @@ namespace DBModel
                 return _wdrCateItemDtl;
             }
         }
-        private ObjectSet<wdrCateItemDtl> _wdrCateItemDtl;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -700,7 +658,6 @@ namespace DBModel
                 return _wdrCateName;
             }
         }
-        private ObjectSet<wdrCateName> _wdrCateName;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -716,7 +673,6 @@ namespace DBModel
                 return _wdrGroupName;
             }
         }
-        private ObjectSet<wdrGroupName> _wdrGroupName;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -732,7 +688,6 @@ namespace DBModel
                 return _wdrGroupName_Log;
             }
         }
-        private ObjectSet<wdrGroupName_Log> _wdrGroupName_Log;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -748,7 +703,6 @@ namespace DBModel
                 return _wdrItemName;
             }
         }
-        private ObjectSet<wdrItemName> _wdrItemName;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -764,7 +718,6 @@ namespace DBModel
                 return _wdrMainList;
             }
         }
-        private ObjectSet<wdrMainList> _wdrMainList;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -780,7 +733,6 @@ namespace DBModel
                 return _wdrPayListDtl;
             }
         }
-        private ObjectSet<wdrPayListDtl> _wdrPayListDtl;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -796,7 +748,6 @@ namespace DBModel
                 return _wdrPayListDtlItem;
             }
         }
-        private ObjectSet<wdrPayListDtlItem> _wdrPayListDtlItem;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -812,7 +763,6 @@ namespace DBModel
                 return _Z_ATDView;
             }
         }
-        private ObjectSet<Z_ATDView> _Z_ATDView;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -828,7 +778,6 @@ namespace DBModel
                 return _ZTempActPayeeDtlSelect;
             }
         }
-        private ObjectSet<ZTempActPayeeDtlSelect> _ZTempActPayeeDtlSelect;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -844,7 +793,6 @@ namespace DBModel
                 return _ZTempActPayeeDtlUnSelect;
             }
         }
-        private ObjectSet<ZTempActPayeeDtlUnSelect> _ZTempActPayeeDtlUnSelect;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -860,7 +808,6 @@ namespace DBModel
                 return _ZTempActPayeeDtlUnSelect_Log;
             }
         }
-        private ObjectSet<ZTempActPayeeDtlUnSelect_Log> _ZTempActPayeeDtlUnSelect_Log;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -876,7 +823,6 @@ namespace DBModel
                 return _tsbEstimate;
             }
         }
-        private ObjectSet<tsbEstimate> _tsbEstimate;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -892,7 +838,6 @@ namespace DBModel
                 return _tsbRptInputDataDtl;
             }
         }
-        private ObjectSet<tsbRptInputDataDtl> _tsbRptInputDataDtl;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -908,7 +853,6 @@ namespace DBModel
                 return _tsbRptInputDataM;
             }
         }
-        private ObjectSet<tsbRptInputDataM> _tsbRptInputDataM;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -924,7 +868,6 @@ namespace DBModel
                 return _tsbPayee;
             }
         }
-        private ObjectSet<tsbPayee> _tsbPayee;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -940,7 +883,6 @@ namespace DBModel
                 return _tsbficEntrustPara;
             }
         }
-        private ObjectSet<tsbficEntrustPara> _tsbficEntrustPara;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -956,7 +898,6 @@ namespace DBModel
                 return _tsbficSubEntParaDtl;
             }
         }
-        private ObjectSet<tsbficSubEntParaDtl> _tsbficSubEntParaDtl;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -972,7 +913,6 @@ namespace DBModel
                 return _tsbficSubisdyPara;
             }
         }
-        private ObjectSet<tsbficSubisdyPara> _tsbficSubisdyPara;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -988,7 +928,6 @@ namespace DBModel
                 return _Commoncode;
             }
         }
-        private ObjectSet<Commoncode> _Commoncode;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1004,7 +943,6 @@ namespace DBModel
                 return _tsbApply_bak;
             }
         }
-        private ObjectSet<tsbApply_bak> _tsbApply_bak;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1020,7 +958,6 @@ namespace DBModel
                 return _tsbApplyDtl_bak;
             }
         }
-        private ObjectSet<tsbApplyDtl_bak> _tsbApplyDtl_bak;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1036,7 +973,6 @@ namespace DBModel
                 return _tsbficEntrustFiles;
             }
         }
-        private ObjectSet<tsbficEntrustFiles> _tsbficEntrustFiles;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1052,7 +988,6 @@ namespace DBModel
                 return _tsbOpenEstimateSetting;
             }
         }
-        private ObjectSet<tsbOpenEstimateSetting> _tsbOpenEstimateSetting;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1068,7 +1003,6 @@ namespace DBModel
                 return _tsbInspect;
             }
         }
-        private ObjectSet<tsbInspect> _tsbInspect;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1084,7 +1018,6 @@ namespace DBModel
                 return _codSubsidyOutlayRole;
             }
         }
-        private ObjectSet<codSubsidyOutlayRole> _codSubsidyOutlayRole;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1100,7 +1033,6 @@ namespace DBModel
                 return _tsbInterestData;
             }
         }
-        private ObjectSet<tsbInterestData> _tsbInterestData;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1116,7 +1048,6 @@ namespace DBModel
                 return _Z_TrlDataMain;
             }
         }
-        private ObjectSet<Z_TrlDataMain> _Z_TrlDataMain;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1132,7 +1063,6 @@ namespace DBModel
                 return _Z_TrlDomesticDtl;
             }
         }
-        private ObjectSet<Z_TrlDomesticDtl> _Z_TrlDomesticDtl;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1148,7 +1078,6 @@ namespace DBModel
                 return _Z_TrlForeignDtl;
             }
         }
-        private ObjectSet<Z_TrlForeignDtl> _Z_TrlForeignDtl;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1164,7 +1093,6 @@ namespace DBModel
                 return _tsbApply;
             }
         }
-        private ObjectSet<tsbApply> _tsbApply;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1180,7 +1108,6 @@ namespace DBModel
                 return _tsbApplyDtl;
             }
         }
-        private ObjectSet<tsbApplyDtl> _tsbApplyDtl;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1196,7 +1123,6 @@ namespace DBModel
                 return _basEmployee;
             }
         }
-        private ObjectSet<basEmployee> _basEmployee;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1212,7 +1138,6 @@ namespace DBModel
                 return _codDepMgr;
             }
         }
-        private ObjectSet<codDepMgr> _codDepMgr;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1228,7 +1153,6 @@ namespace DBModel
                 return _codFormName;
             }
         }
-        private ObjectSet<codFormName> _codFormName;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1244,7 +1168,6 @@ namespace DBModel
                 return _tsbPayAttPaidFrom;
             }
         }
-        private ObjectSet<tsbPayAttPaidFrom> _tsbPayAttPaidFrom;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1260,7 +1183,6 @@ namespace DBModel
                 return _BPMHistoryList;
             }
         }
-        private ObjectSet<BPMHistoryList> _BPMHistoryList;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1276,7 +1198,6 @@ namespace DBModel
                 return _tsbPayOffset;
             }
         }
-        private ObjectSet<tsbPayOffset> _tsbPayOffset;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1292,7 +1213,6 @@ namespace DBModel
                 return _vw_InspectData;
             }
         }
-        private ObjectSet<vw_InspectData> _vw_InspectData;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1308,7 +1228,6 @@ namespace DBModel
                 return _GBA2_actTranOutlay;
             }
         }
-        private ObjectSet<GBA2_actTranOutlay> _GBA2_actTranOutlay;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1324,7 +1243,6 @@ namespace DBModel
                 return _tsbEstimateOverAgainst;
             }
         }
-        private ObjectSet<tsbEstimateOverAgainst> _tsbEstimateOverAgainst;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1340,7 +1258,6 @@ namespace DBModel
                 return _tsbReceipt;
             }
         }
-        private ObjectSet<tsbReceipt> _tsbReceipt;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1356,7 +1273,6 @@ namespace DBModel
                 return _tsbPrePay;
             }
         }
-        private ObjectSet<tsbPrePay> _tsbPrePay;
 
         #endregion
         #region AddTo Methods

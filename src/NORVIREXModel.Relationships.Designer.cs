@@ -1,0 +1,19 @@
+using System.Data.Objects.DataClasses;
+
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("NORVIREXModel", "FK_tsbApplyDtl_tsbApply1", "tsbApply_bak", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DBModel.tsbApply_bak), "tsbApplyDtl_bak", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DBModel.tsbApplyDtl_bak), true)]
+[assembly: EdmRelationshipAttribute("NORVIREXModel", "FK_tsbCityArea_tsbCity", "tsbCity", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DBModel.tsbCity), "tsbCityArea", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DBModel.tsbCityArea), true)]
+[assembly: EdmRelationshipAttribute("NORVIREXModel", "FK_tsbDecideDtl_tsbDecide", "tsbDecide", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DBModel.tsbDecide), "tsbDecideDtl", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DBModel.tsbDecideDtl), true)]
+[assembly: EdmRelationshipAttribute("NORVIREXModel", "FK_tsbDecide_tsbApply1", "tsbApply_bak", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DBModel.tsbApply_bak), "tsbDecide", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DBModel.tsbDecide), true)]
+[assembly: EdmRelationshipAttribute("NORVIREXModel", "FK_tsbPayDtl_tsbPay", "tsbPay", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DBModel.tsbPay), "tsbPayDtl", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DBModel.tsbPayDtl), true)]
+[assembly: EdmRelationshipAttribute("NORVIREXModel", "FK_tsbPayeeGroupData_tsbPayeeGroupName", "tsbPayeeGroupName", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DBModel.tsbPayeeGroupName), "tsbPayeeGroupData", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DBModel.tsbPayeeGroupData), true)]
+[assembly: EdmRelationshipAttribute("NORVIREXModel", "FK_tsbPayee_tsbCityArea", "tsbCityArea", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(DBModel.tsbCityArea), "tsbPayee", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DBModel.tsbPayee), true)]
+[assembly: EdmRelationshipAttribute("NORVIREXModel", "FK_tsbPayee_tsbPayeeProperty", "tsbPayeeProperty", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(DBModel.tsbPayeeProperty), "tsbPayee", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DBModel.tsbPayee), true)]
+[assembly: EdmRelationshipAttribute("NORVIREXModel", "FK_tsbPayee_tsbPayeeRole", "tsbPayeeRole", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(DBModel.tsbPayeeRole), "tsbPayee", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DBModel.tsbPayee), true)]
+[assembly: EdmRelationshipAttribute("NORVIREXModel", "FK_tsbPrePayDtl_tsbPrePay", "tsbPrePay", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DBModel.tsbPrePay), "tsbPrePayDtl", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DBModel.tsbPrePayDtl), true)]
+[assembly: EdmRelationshipAttribute("NORVIREXModel", "FK_tsbReceipt_tsbDecideDtl", "tsbDecideDtl", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DBModel.tsbDecideDtl), "tsbReceipt", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DBModel.tsbReceipt), true)]
+[assembly: EdmRelationshipAttribute("NORVIREXModel", "FK_tsbRptInputDataDtl_tsbRptInputDataM", "tsbRptInputDataM", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DBModel.tsbRptInputDataM), "tsbRptInputDataDtl", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DBModel.tsbRptInputDataDtl), true)]
+[assembly: EdmRelationshipAttribute("NORVIREXModel", "FK_tsbRptInputDataM_tsbDecideDtl", "tsbDecideDtl", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DBModel.tsbDecideDtl), "tsbRptInputDataM", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(DBModel.tsbRptInputDataM), true)]
+
+#endregion

@@ -185,7 +185,6 @@ namespace DBModel.Tests
             if (t == typeof(string)) return "v" + variant + "p" + index;
             if (t == typeof(short)) return (short)(variant * 100 + index);
             if (t == typeof(int)) return variant * 1000 + index;
-            if (t == typeof(long)) return (long)(variant * 1000 + index);
             if (t == typeof(byte)) return (byte)((variant * 50 + index) % 256);
             if (t == typeof(decimal)) return variant * 1000 + index + 0.25m;
             if (t == typeof(double)) return variant * 1000 + index + 0.5;
